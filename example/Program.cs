@@ -11,19 +11,24 @@ namespace CloudMan.Example {
             if (args.Length > 0) {
                 Resources.Culture = CultureInfo.GetCultureInfo(args[0]);
             }
-            Console.WriteLine(Resources.MainMenuFileName);
-            Console.WriteLine(Resources.MainMenuRefreshName);
-            Console.WriteLine(Resources.MainMenuRestartName);
-            Console.WriteLine(Resources.MainMenuSettingsName);
-            Console.WriteLine(Resources.MainMenuExitName);
-            Console.WriteLine(Resources.MainMenuHelpName);
-            Console.WriteLine(Resources.MainMenuAboutName);
-            Console.WriteLine(Resources.ListViewHeaderIcon);
-            Console.WriteLine(Resources.ListViewHeaderName);
-            Console.WriteLine(Resources.ListViewHeaderSize);
-            Console.WriteLine(Resources.ListViewHeaderLastChange);
-            Console.WriteLine(Resources.ListViewHeaderSource);
-            Console.WriteLine(Resources.Online);
+            string[] texts = {
+                Resources.MainMenuFileName,
+                Resources.MainMenuRefreshName,
+                Resources.MainMenuRestartName,
+                Resources.MainMenuSettingsName,
+                Resources.MainMenuExitName,
+                Resources.MainMenuHelpName,
+                Resources.MainMenuAboutName,
+                Resources.ListViewHeaderIcon,
+                Resources.ListViewHeaderName,
+                Resources.ListViewHeaderSize,
+                Resources.ListViewHeaderLastChange,
+                Resources.ListViewHeaderSource,
+                Resources.Online,
+            };
+            foreach (string text in texts) {
+                Console.WriteLine(text);
+            }
             Console.WriteLine("FileIcon: " + Resources.FileIcon.Size);
             Console.WriteLine("FolderIcon: " + Resources.FolderIcon.Size);
             Settings.Default.Save();
