@@ -11,8 +11,8 @@ namespace CloudMan.Tests {
         
         private static void AssertTexts() {
             var texts = typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
-                .Where(property => property.PropertyType == typeof(string));
-            Assert.Equal(37, texts.Count());
+                .Where(property => property.PropertyType == typeof(string)).ToList();
+            Assert.Equal(37, texts.Count);
             Assert.All(texts, property => Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), property.Name));
             Assert.Equal("Nastavení", Resources.MainMenuSettingsName);
             Assert.Equal("Stav modulu CloudMan", Resources.StatusBarAppStatusName);
